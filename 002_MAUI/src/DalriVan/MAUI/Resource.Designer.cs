@@ -1,0 +1,12 @@
+namespace DalriVan.MAUI
+{
+    
+    
+    public class Resource : global::_Microsoft.Android.Resource.Designer.ResourceConstant
+    {
+        
+        public Resource()
+        {
+        }
+    }
+}
