@@ -6,17 +6,14 @@ namespace _Microsoft.Android.Resource.Designer;
 /// the entry index. For example, 0x7f0f030e splits into package 0x7f, type 0x0f and entry 0x030e,
 /// which is 782.
 /// </summary>
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("GenerateResourceDesignerAssembly", "16.0.0.42")]
-[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-[global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet = global::System.Runtime.InteropServices.CharSet.Auto)]
-public class Resource {
+public partial class Resource {
 		
 		/// <summary>
 		/// Every identifier in this nested class shares the prefix 0x7f0f, so all of them belong to
 		/// one resource type in one package. Only the low 16 bits differ from member to member.
 		/// </summary>
 		[global::System.Runtime.InteropServices.StructLayoutAttribute(global::System.Runtime.InteropServices.LayoutKind.Auto, CharSet = global::System.Runtime.InteropServices.CharSet.Auto)]
-		public sealed class Style {
+		public sealed partial class Style {
 
 			/// <summary>
 			/// In this listing the entries run in strict name order, and each one is exactly one

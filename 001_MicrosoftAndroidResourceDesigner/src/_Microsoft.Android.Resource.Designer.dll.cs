@@ -2,9 +2,6 @@ using System.ComponentModel;
 
 namespace _Microsoft.Android.Resource.Designer
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("GenerateResourceDesignerAssembly", "16.0.0.42")]
-    [global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    [global::System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
     public partial class Resource
     {
         [global::System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet=System.Runtime.InteropServices.CharSet.Auto)]
