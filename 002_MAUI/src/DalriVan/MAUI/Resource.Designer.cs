@@ -2,7 +2,7 @@ namespace DalriVan.MAUI
 {
     
     
-    public class Resource : global::_Microsoft.Android.Resource.Designer.ResourceConstant
+    public class Resource : global::_Microsoft.Android.Resource.Designer.Resource
     {
         
         public Resource()
