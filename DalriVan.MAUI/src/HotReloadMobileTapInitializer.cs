@@ -20,7 +20,6 @@ static class HotReloadMobileTapInitializer {
     public static void LoadHotReloadBootstrapper ()
     {
         try {
-            var thisAssembly = typeof (HotReloadMobileTapInitializer).Assembly;
             var bootstrapAssemblyName = "Microsoft.VisualStudio.DesignTools.MobileTapContracts";
             Assembly? bootstrapAssembly = null;
             try {

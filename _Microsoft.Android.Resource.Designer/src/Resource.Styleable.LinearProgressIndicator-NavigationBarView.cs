@@ -1,5 +1,3 @@
-using System.ComponentModel;
-
 namespace _Microsoft.Android.Resource.Designer
 {
     public partial class Resource
